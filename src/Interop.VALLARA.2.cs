@@ -179,5 +179,49 @@ namespace VALLARA
         public System.Array s_dPintermediate;
         public int s_lMessageNumber;
     }
+
+    /// <summary>
+    /// Custom flow characteristic curve data, passed to customPctTravel, getStandardCurveData and
+    /// optimizeSteamformDiffusers.
+    /// </summary>
+    [StructLayoutAttribute(LayoutKind.Sequential, Pack=4)]
+    public struct CustomCurves
+    {
+    }
+
+    /// <summary>
+    /// Desuperheater sizing inputs.
+    /// </summary>
+    [StructLayoutAttribute(LayoutKind.Sequential, Pack=4)]
+    public struct DSHSizingInputData
+    {
+    }
+
+    /// <summary>
+    /// Desuperheater sizing results.
+    /// </summary>
+    [StructLayoutAttribute(LayoutKind.Sequential, Pack=4)]
+    public struct DSHSizingOutputData
+    {
+    }
+
+    /// <summary>
+    /// One desuperheater nozzle, as returned by findDSHNozzles.
+    /// </summary>
+    [StructLayoutAttribute(LayoutKind.Sequential, Pack=4)]
+    public struct DSHNozzleData
+    {
+    }
+
+    /// <summary>
+    /// The DSH sizing inputs and results that DSHSizing and CalcDSHSizingInputs pass through one
+    /// reference.
+    /// </summary>
+    [StructLayoutAttribute(LayoutKind.Sequential, Pack=4)]
+    public struct DSHCalculationData
+    {
+        public DSHSizingInputData DSHInputDat;
+        public DSHSizingOutputData DSHOutputDat;
+    }
 }
 #pragma warning restore 1591
