@@ -1033,8 +1033,8 @@ namespace VALLARA {
         public int s_lMaxCvID;
         public int s_lReducedAreaSize_ID;
         /// <summary>
-        /// The travel value and the travel ID appear in the same order as in actuatorData, but at
-        /// different offsets.
+        /// The travel value comes before the travel ID here, the reverse of their order in
+        /// actuatorData, and at different offsets.
         /// </summary>
         public Double s_dTravel;
         public int s_lTravelID;

@@ -162,7 +162,7 @@ namespace VALLARA
         [DispId(0x6003002e), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void CalcRegime2([In, Out] ref double dbl_P1, [In, Out] ref double dbl_P2, [In, Out] ref double dbl_Pvcc, [In, Out] ref double dbl_Dj, [In, Out] ref double dbl_Cvcc, [In, Out] ref double dbl_Wms, [In, Out] ref double dbl_Mj, [In, Out] ref double dbl_Flp, [In, Out] ref double dbl_Fp, [In, Out] ref double dbl_RW, [In, Out] ref double dbl_Wa, [In, Out] ref double dbl_PeakFrequency);
         /// <summary>
-        /// Several of these by-reference values, such as Tvcc, Cvcc, Wms and Mj, also appear in the
+        /// Several of these by-reference values, such as Cvcc, Wms and Mj, also appear in the
         /// CalcRegime2 through CalcRegime4 argument lists. The same variables can therefore carry
         /// values from this call into those calls.
         /// </summary>
