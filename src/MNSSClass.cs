@@ -451,7 +451,7 @@ namespace VALLARA
 		
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610809459)]
-		public virtual extern double MaxNonZero([In] [Out] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=System.Runtime.InteropServices.VarEnum.VT_VARIANT)] ref object[] Val);
+		public virtual extern double MaxNonZero([In] [Out] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_VARIANT)] ref object[] Val);
 		
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610809460)]
@@ -483,7 +483,7 @@ namespace VALLARA
 		
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610809467)]
-		public virtual extern void SteamPropertyCalculation(double dbl_P1, double dbl_T1, [In] [Out] [MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string str_SteamCondition, ref double dbl_Tsuperheat, ref double dbl_V1, double dbl_P2, ref double dbl_V2, ref double dbl_OutletEnthalpy);
+		public virtual extern void SteamPropertyCalculation(double dbl_P1, double dbl_T1, [In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string str_SteamCondition, ref double dbl_Tsuperheat, ref double dbl_V1, double dbl_P2, ref double dbl_V2, ref double dbl_OutletEnthalpy);
 		
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610809468)]

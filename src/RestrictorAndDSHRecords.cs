@@ -8,8 +8,8 @@ namespace VALLARA
     /// Field order, types and Pack=4 must match the native layout exactly. Reordering, inserting or
     /// resizing any field shifts every later offset.
     /// </summary>
-    [StructLayoutAttribute(LayoutKind.Sequential, Pack=4)]
-    [System.Runtime.InteropServices.GuidAttribute("7FF18B9E-3F77-4EC9-8D79-4AAF949FE14A")]
+    [StructLayout(LayoutKind.Sequential, Pack=4)]
+    [Guid("7FF18B9E-3F77-4EC9-8D79-4AAF949FE14A")]
     public struct RestrictorCalculationData
     {
         public sizingGenApplication generalDat;
@@ -38,8 +38,8 @@ namespace VALLARA
         public ValveSizingOutputData[] VlvCalcOutput;
     }
 
-    [StructLayoutAttribute(LayoutKind.Sequential, Pack=4)]
-    [System.Runtime.InteropServices.GuidAttribute("A5DC0163-305F-48D2-A1CA-025AD7457F85")]
+    [StructLayout(LayoutKind.Sequential, Pack=4)]
+    [Guid("A5DC0163-305F-48D2-A1CA-025AD7457F85")]
     public struct RestrictorSystemData
     {
         /// <summary>
@@ -76,8 +76,8 @@ namespace VALLARA
         public string sValveOutletPipeSch;
     }
 
-    [StructLayoutAttribute(LayoutKind.Sequential, Pack=4)]
-    [System.Runtime.InteropServices.GuidAttribute("C3070CAC-8F3E-466C-8F78-BDA808AD0F3B")]
+    [StructLayout(LayoutKind.Sequential, Pack=4)]
+    [Guid("C3070CAC-8F3E-466C-8F78-BDA808AD0F3B")]
     public struct ValveCalcData
     {
         public double dValveReqCv;
@@ -86,8 +86,8 @@ namespace VALLARA
         public double dP2system;
     }
 
-    [StructLayoutAttribute(LayoutKind.Sequential, Pack=4)]
-    [System.Runtime.InteropServices.GuidAttribute("C672E738-20B4-467A-864D-DD3F94F16C66")]
+    [StructLayout(LayoutKind.Sequential, Pack=4)]
+    [Guid("C672E738-20B4-467A-864D-DD3F94F16C66")]
     public struct ValveSizingInputData
     {
         public int s_lConditionNum;
@@ -123,8 +123,8 @@ namespace VALLARA
         public short s_iInletTempEnthalpyFlag;
     }
 
-    [StructLayoutAttribute(LayoutKind.Sequential, Pack=4)]
-    [System.Runtime.InteropServices.GuidAttribute("D33B04E6-E997-4835-821F-6556B9083D6E")]
+    [StructLayout(LayoutKind.Sequential, Pack=4)]
+    [Guid("D33B04E6-E997-4835-821F-6556B9083D6E")]
     public struct ValveSizingOutputData
     {
         public double s_dRequiredCv;
@@ -184,7 +184,7 @@ namespace VALLARA
     /// Custom flow characteristic curve data, passed to customPctTravel, getStandardCurveData and
     /// optimizeSteamformDiffusers.
     /// </summary>
-    [StructLayoutAttribute(LayoutKind.Sequential, Pack=4)]
+    [StructLayout(LayoutKind.Sequential, Pack=4)]
     public struct CustomCurves
     {
     }
@@ -192,7 +192,7 @@ namespace VALLARA
     /// <summary>
     /// Desuperheater sizing inputs.
     /// </summary>
-    [StructLayoutAttribute(LayoutKind.Sequential, Pack=4)]
+    [StructLayout(LayoutKind.Sequential, Pack=4)]
     public struct DSHSizingInputData
     {
     }
@@ -200,7 +200,7 @@ namespace VALLARA
     /// <summary>
     /// Desuperheater sizing results.
     /// </summary>
-    [StructLayoutAttribute(LayoutKind.Sequential, Pack=4)]
+    [StructLayout(LayoutKind.Sequential, Pack=4)]
     public struct DSHSizingOutputData
     {
     }
@@ -208,7 +208,7 @@ namespace VALLARA
     /// <summary>
     /// One desuperheater nozzle, as returned by findDSHNozzles.
     /// </summary>
-    [StructLayoutAttribute(LayoutKind.Sequential, Pack=4)]
+    [StructLayout(LayoutKind.Sequential, Pack=4)]
     public struct DSHNozzleData
     {
     }
@@ -217,7 +217,7 @@ namespace VALLARA
     /// The DSH sizing inputs and results that DSHSizing and CalcDSHSizingInputs pass through one
     /// reference.
     /// </summary>
-    [StructLayoutAttribute(LayoutKind.Sequential, Pack=4)]
+    [StructLayout(LayoutKind.Sequential, Pack=4)]
     public struct DSHCalculationData
     {
         public DSHSizingInputData DSHInputDat;

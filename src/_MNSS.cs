@@ -34,7 +34,7 @@ namespace VALLARA
         /// and msgnum after the call instead of assuming the array length.
         /// </summary>
         [DispId(0x6003000b), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void findDSHNozzles([In] int pipeSizeID, [In, Out] ref VALLARA.sizingUnitsOfMeasure UOM, [In, Out, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_RECORD, SafeArrayUserDefinedSubType=typeof(DSHSizingInputData))] ref Array DSHData, [In, Out] ref int numnozzles, [In, Out, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_RECORD, SafeArrayUserDefinedSubType=typeof(DSHNozzleData))] ref Array nozzleData, [In, Out] ref int msgnum);
+        void findDSHNozzles([In] int pipeSizeID, [In, Out] ref sizingUnitsOfMeasure UOM, [In, Out, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_RECORD, SafeArrayUserDefinedSubType=typeof(DSHSizingInputData))] ref Array DSHData, [In, Out] ref int numnozzles, [In, Out, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_RECORD, SafeArrayUserDefinedSubType=typeof(DSHNozzleData))] ref Array nozzleData, [In, Out] ref int msgnum);
         /// <summary>
         /// service carries both the DSH sizing inputs and the results through one reference.
         /// </summary>
@@ -69,7 +69,7 @@ namespace VALLARA
         /// interface parameters they marshal as VARIANT_BOOL by default.
         /// </summary>
         [DispId(0x60030012), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        bool optimizeSteamformDiffusers([In] bool stdDiffusers, [In, Out] ref VALLARA.sizingGenApplication generalDat, [In, Out] ref VALLARA.sizingPiping pipingDat, [In, Out] ref VALLARA.sizingUnitsOfMeasure UOM, [In, Out] ref VALLARA.sizingValveData valveDat, [In, Out] ref VALLARA.CustomCurves customDat, [In] int numConditions, [In, Out, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_RECORD, SafeArrayUserDefinedSubType=typeof(ValveSizingInputData))] ref Array inputDat, [In, Out, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_RECORD, SafeArrayUserDefinedSubType=typeof(ValveSizingOutputData))] ref Array outputDat, [In, Out, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_RECORD, SafeArrayUserDefinedSubType=typeof(DSHSizingInputData))] ref Array DSHInputDat, [In] int minTravelPct, [In] int maxTravelPct, [In] int minCv, [In, Out] ref bool capacityOK, [In, Out] ref bool noiseOK, [In, Out] ref bool travelOK, [In, Out] ref bool diffusersModified);
+        bool optimizeSteamformDiffusers([In] bool stdDiffusers, [In, Out] ref sizingGenApplication generalDat, [In, Out] ref sizingPiping pipingDat, [In, Out] ref sizingUnitsOfMeasure UOM, [In, Out] ref sizingValveData valveDat, [In, Out] ref CustomCurves customDat, [In] int numConditions, [In, Out, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_RECORD, SafeArrayUserDefinedSubType=typeof(ValveSizingInputData))] ref Array inputDat, [In, Out, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_RECORD, SafeArrayUserDefinedSubType=typeof(ValveSizingOutputData))] ref Array outputDat, [In, Out, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_RECORD, SafeArrayUserDefinedSubType=typeof(DSHSizingInputData))] ref Array DSHInputDat, [In] int minTravelPct, [In] int maxTravelPct, [In] int minCv, [In, Out] ref bool capacityOK, [In, Out] ref bool noiseOK, [In, Out] ref bool travelOK, [In, Out] ref bool diffusersModified);
         /// <summary>
         /// The parameter lValveRating_lD is spelled with a lower-case L where the others use
         /// capital I. It binds by position and DispId, so renaming it here changes nothing at the
@@ -235,7 +235,7 @@ namespace VALLARA
         [DispId(0x60030049), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         double convertPressureToBarG([In] double pressureInput, [In, MarshalAs(UnmanagedType.BStr)] string pressureInputUM);
         [DispId(0x6003004a), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void setSteamFormSpecificData([In, Out] ref VALLARA.valveCalculationData service, [In] int lSizingDataIndex);
+        void setSteamFormSpecificData([In, Out] ref valveCalculationData service, [In] int lSizingDataIndex);
         [DispId(0x6003004b), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void getActuatorConnData([In, MarshalAs(UnmanagedType.BStr)] string str_model, [In] double dbl_valveSizeMM, [In] int long_RatingID, [In] int long_trimTypeID, [In] int long_plugTypeID, [In] int long_flowDirectionID, [In] int long_ratedCvID, [In] int long_leakageClassID, [In] int long_airActionID, [In, Out] ref double dbl_stemDia, [In, Out] ref double dbl_spudDia, [In, Out] ref double dbl_travel);
         /// <summary>
@@ -243,7 +243,7 @@ namespace VALLARA
         /// inputs, so only tDesignCv among them can change. errcode is written by the call.
         /// </summary>
         [DispId(0x6003004c), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void DSHRatingCheck([In, Out] ref VALLARA.sizingPiping2 dshPiping, [In, Out] ref VALLARA.sizingPiping2 sprayPiping, [In] double pDesignCv, [In, Out] ref double tDesignCv, [In] double pDesignSpray, [In] double tDesignSpray, [In] double pDesignDSH, [In] double tDesignDSH, [In, Out] ref VALLARA.DSHSizingInputData DSHData, [In, Out] ref VALLARA.sizingUnitsOfMeasure UOM, [In, Out] ref int errcode);
+        void DSHRatingCheck([In, Out] ref sizingPiping2 dshPiping, [In, Out] ref sizingPiping2 sprayPiping, [In] double pDesignCv, [In, Out] ref double tDesignCv, [In] double pDesignSpray, [In] double tDesignSpray, [In] double pDesignDSH, [In] double tDesignDSH, [In, Out] ref DSHSizingInputData DSHData, [In, Out] ref sizingUnitsOfMeasure UOM, [In, Out] ref int errcode);
         [DispId(0x6003004d), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void DSHPipingCalcs([In] double inletPipeOD, [In] double inletPipeWall, [In] double outletPipeOD, [In] double outletPipeWall, [In, MarshalAs(UnmanagedType.BStr)] string lenUOM, [In, MarshalAs(UnmanagedType.BStr)] string pipelenUOM, [In, Out] ref double inletPipeMinLen, [In, Out] ref double outletPipeMinLen);
         /// <summary>
@@ -252,7 +252,7 @@ namespace VALLARA
         /// bounds.
         /// </summary>
         [DispId(0x6003004e), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void DSHTempSensorLocation([In, Out] ref VALLARA.DSHSizingInputData DSHData, [In, Out] ref VALLARA.sizingPiping2 DSHPipe, [In, Out] ref VALLARA.sizingPiping2 outletPipe, [In, Out] ref VALLARA.sizingUnitsOfMeasure UOM, [In] int numElbows, [In, Out] ref Array elbowLen, [In, Out] ref double sensorLoc, [In, Out] ref int errcode);
+        void DSHTempSensorLocation([In, Out] ref DSHSizingInputData DSHData, [In, Out] ref sizingPiping2 DSHPipe, [In, Out] ref sizingPiping2 outletPipe, [In, Out] ref sizingUnitsOfMeasure UOM, [In] int numElbows, [In, Out] ref Array elbowLen, [In, Out] ref double sensorLoc, [In, Out] ref int errcode);
         [DispId(0x6003004f), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string getModelNumberAndSuffix3([In, MarshalAs(UnmanagedType.BStr)] string str_model, [In] int long_position, [In] int long_trimType_ID, [In] int long_plugType_ID, [In] int long_seatRingType_ID, [In] int long_characteristic_ID, [In] int long_leakage_ID, [In] int long_endConn_ID, [In] int long_mtgPos_ID, [In] int long_airAction_ID, [In, MarshalAs(UnmanagedType.BStr)] string sActModel, [In] int lBonnetTypeID, [In] int lBodyMatl_ID, [In] int lValveType_ID, [In] int long_flowdirection_id, [In] int dshSeriesID);
@@ -263,13 +263,13 @@ namespace VALLARA
         [DispId(0x60030050), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void getActRangePopNew([In] bool bIsValvFast, [In, MarshalAs(UnmanagedType.BStr)] string str_ActuatorModel, [In] int long_actuatorSize_ID, [In] double dbl_stemDia, [In] double dbl_spudDia, [In] double dbl_travel, [In] int lng_airAction_ID, [In, Out] ref short int_numRangeChoices, [In, Out, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_RECORD, SafeArrayUserDefinedSubType=typeof(typeActSpringRange))] ref Array SpringRangePopulation);
         [DispId(0x60030051), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void evaluateTrim_CES2101([In, Out] ref VALLARA.valveCalculationData service);
+        void evaluateTrim_CES2101([In, Out] ref valveCalculationData service);
         [DispId(0x60030052), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void evaluateLiftAndCv_CES2102([In, Out] ref VALLARA.valveCalculationData service);
+        void evaluateLiftAndCv_CES2102([In, Out] ref valveCalculationData service);
         [DispId(0x60030053), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void evaluateSigma_CES2101([In, Out] ref VALLARA.valveCalculationData service);
+        void evaluateSigma_CES2101([In, Out] ref valveCalculationData service);
         [DispId(0x60030054), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void evaluateFlashingFlowDirection_CES2070([In, Out] ref VALLARA.valveCalculationData service);
+        void evaluateFlashingFlowDirection_CES2070([In, Out] ref valveCalculationData service);
         /// <summary>
         /// The three ints are references filled by the call, alongside the bool result.
         /// </summary>
@@ -424,14 +424,14 @@ namespace VALLARA
         /// The gasProperty record is read and written in place through the reference.
         /// </summary>
         [DispId(0x6003007d), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void getGasProperties([In, Out] ref VALLARA.gasProperty gas);
+        void getGasProperties([In, Out] ref gasProperty gas);
         [DispId(0x6003007e), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         int getRegTrimSize_ID([In] int lModel_ID, [In] int lSize_ID, [In] int lRatedCvID, [In] int lRegDiaphMatl_ID);
         /// <summary>
         /// The liquidProperty record is read and written in place through the reference.
         /// </summary>
         [DispId(0x6003007f), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void getLiquidProperties([In, Out] ref VALLARA.liquidProperty liquid);
+        void getLiquidProperties([In, Out] ref liquidProperty liquid);
         [DispId(0x60030080), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         int getMaterialID([In, MarshalAs(UnmanagedType.BStr)] string str_material, [In] int lng_languageID);
         [DispId(0x60030081), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -488,19 +488,19 @@ namespace VALLARA
         /// return value comes back in addition to any fields written in the record.
         /// </summary>
         [DispId(0x60030090), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        bool steamConditioningHeatBalanceCalculations([In, Out] ref VALLARA.steamConditioningHeatBalanceData scservice);
+        bool steamConditioningHeatBalanceCalculations([In, Out] ref steamConditioningHeatBalanceData scservice);
         /// <summary>
         /// service is one valveCalculationData record passed by reference. Results are written back
         /// into it, so the caller must keep the same variable to read them.
         /// </summary>
         [DispId(0x60030091), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void sizingCalculations([In, Out] ref VALLARA.valveCalculationData service);
+        void sizingCalculations([In, Out] ref valveCalculationData service);
         /// <summary>
         /// This member works on the same valveCalculationData record as sizingCalculations, passed
         /// by reference.
         /// </summary>
         [DispId(0x60030092), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void sf_FinalDiffuserSpacingCheck([In, Out] ref VALLARA.valveCalculationData service);
+        void sf_FinalDiffuserSpacingCheck([In, Out] ref valveCalculationData service);
         [DispId(0x60030093), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         double getHydrotestPressure([In] int lbodyMaterial_ID, [In] int lRating_ID);
         [DispId(0x60030094), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
