@@ -726,8 +726,7 @@ namespace VALLARA {
         /// </summary>
         public Double s_dMaxAllowSL;
         /// <summary>
-        /// The only field in this struct without a documenting comment. It must stay last to keep
-        /// the layout.
+        /// Preliminary FL
         /// </summary>
         public Double s_dPrelimFL;
     }
